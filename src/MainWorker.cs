@@ -1,0 +1,7 @@
+namespace ZalleDor
+{
+    public static class MainWorker
+    {
+        public static string userPathSettings;
+    }
+}

@@ -1,0 +1,55 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ZalleDor
+{
+    public class WatchListTests
+    {
+        string _Folder = Path.GetTempPath() + "/ZalleDor/";
+
+        public WatchListTests()
+        {
+            Directory.CreateDirectory(_Folder + "ACLog");
+            Directory.CreateDirectory(_Folder + "CA-QSO-Party");
+            MainWorker.userPathSettings = _Folder + "CA-QSO-Party";
+        }
+
+        [Fact]
+        public void LooksCallsignsUpInWatchList()
+        {
+            File.WriteAllText(_Folder + "ACLog/WatchList.txt", "W1AW,HQ\n\nK6ABC,Friend\n");
+            WatchList.OpenWatchListFile();
+            Assert.Equal("HQ", WatchList.SearchWatchList("W1AW"));
+            Assert.Equal("Friend", WatchList.SearchWatchList("K6ABC"));
+            Assert.Equal("", WatchList.SearchWatchList("N0CALL"));
+            Assert.True(WatchList.SearchWatchListBool("K6ABC"));
+            Assert.False(WatchList.SearchWatchListBool("N0CALL"));
+        }
+
+        [Fact]
+        public void BadLineOrMissingFileStopsLoading()
+        {
+            File.WriteAllText(_Folder + "ACLog/WatchList.txt", "W1AW,HQ\nK6ABC\nN0CALL,Not read\n");
+            bool _Shown = false;
+            Timer _Timer = new Timer { Interval = 200, Enabled = true };
+            _Timer.Tick += (s, e) =>
+            {
+                if (Application.OpenForms.Count > 0)
+                {
+                    _Shown = true;
+                    Application.OpenForms[0].Close();
+                }
+            };
+            WatchList.OpenWatchListFile();
+            _Timer.Dispose();
+            Assert.True(_Shown);
+            Assert.True(WatchList.SearchWatchListBool("W1AW"));
+            Assert.False(WatchList.SearchWatchListBool("N0CALL"));
+
+            File.Delete(_Folder + "ACLog/WatchList.txt");
+            WatchList.OpenWatchListFile();
+            Assert.False(WatchList.SearchWatchListBool("W1AW"));
+        }
+    }
+}
