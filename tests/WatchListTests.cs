@@ -51,5 +51,14 @@ namespace ZalleDor
             WatchList.OpenWatchListFile();
             Assert.False(WatchList.SearchWatchListBool("W1AW"));
         }
+
+        [Fact]
+        public void ChecksLoTWUsers()
+        {
+            File.WriteAllText(_Folder + "CA-QSO-Party/lotw-user-activity.csv", "W1AW,2026-12-01\nK6ABC\n");
+            Assert.True(LoTWUsers.CheckIfInList("W1AW"));
+            Assert.True(LoTWUsers.CheckIfInList("K6ABC"));
+            Assert.False(LoTWUsers.CheckIfInList("N0CALL"));
+        }
     }
 }
