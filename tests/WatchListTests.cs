@@ -7,12 +7,22 @@ namespace ZalleDor
     public class WatchListTests
     {
         string _Folder = Path.GetTempPath() + "/ZalleDor/";
+        bool _Shown;
 
         public WatchListTests()
         {
             Directory.CreateDirectory(_Folder + "ACLog");
             Directory.CreateDirectory(_Folder + "CA-QSO-Party");
             MainWorker.userPathSettings = _Folder + "CA-QSO-Party";
+            // Closes the error box that a bad line opens.
+            new Timer { Interval = 200, Enabled = true }.Tick += (s, e) =>
+            {
+                if (Application.OpenForms.Count > 0)
+                {
+                    _Shown = true;
+                    Application.OpenForms[0].Close();
+                }
+            };
         }
 
         [Fact]
@@ -31,18 +41,7 @@ namespace ZalleDor
         public void BadLineOrMissingFileStopsLoading()
         {
             File.WriteAllText(_Folder + "ACLog/WatchList.txt", "W1AW,HQ\nK6ABC\nN0CALL,Not read\n");
-            bool _Shown = false;
-            Timer _Timer = new Timer { Interval = 200, Enabled = true };
-            _Timer.Tick += (s, e) =>
-            {
-                if (Application.OpenForms.Count > 0)
-                {
-                    _Shown = true;
-                    Application.OpenForms[0].Close();
-                }
-            };
             WatchList.OpenWatchListFile();
-            _Timer.Dispose();
             Assert.True(_Shown);
             Assert.True(WatchList.SearchWatchListBool("W1AW"));
             Assert.False(WatchList.SearchWatchListBool("N0CALL"));
