@@ -36,11 +36,10 @@ namespace ZalleDor
                     foreach (string line in FileFunctions.ReadAsciiFile(_UserPath, true))
                     {
                         VariablesWatchListRecords _Record = new VariablesWatchListRecords();
-                        // Each line needs at least two fields; a line without a comma throws and
-                        // stops loading, keeping the records read so far.
+                        // A line without a comma holds only the callsign and gets an empty description.
                         List<string> _RecordFields = StringFunctions.ParseCommaDelimitedData(line);
                         _Record.Call = _RecordFields[0];
-                        _Record.Description = _RecordFields[1];
+                        _Record.Description = _RecordFields.Count > 1 ? _RecordFields[1] : "";
                         WatchListRecords.WatchlistRecords.Add(_Record);
                     }
                 }

@@ -7,14 +7,14 @@ namespace ZalleDor
     public class WatchListTests
     {
         string _Folder = Path.GetTempPath() + "/ZalleDor/";
-        bool _Shown;
+        static bool _Shown;
 
         public WatchListTests()
         {
             Directory.CreateDirectory(_Folder + "ACLog");
             Directory.CreateDirectory(_Folder + "CA-QSO-Party");
             MainWorker.userPathSettings = _Folder + "CA-QSO-Party";
-            // Closes the error box that a bad line opens.
+            // Closes any error box, so a failed load can't hang a test.
             new Timer { Interval = 200, Enabled = true }.Tick += (s, e) =>
             {
                 if (Application.OpenForms.Count > 0)
@@ -38,13 +38,13 @@ namespace ZalleDor
         }
 
         [Fact]
-        public void BadLineOrMissingFileStopsLoading()
+        public void CallOnlyLineLoadsAndMissingFileClears()
         {
-            File.WriteAllText(_Folder + "ACLog/WatchList.txt", "W1AW,HQ\nK6ABC\nN0CALL,Not read\n");
+            File.WriteAllText(_Folder + "ACLog/WatchList.txt", "W1AW,HQ\nK6ABC\nN0CALL,Read\n");
             WatchList.OpenWatchListFile();
-            Assert.True(_Shown);
-            Assert.True(WatchList.SearchWatchListBool("W1AW"));
-            Assert.False(WatchList.SearchWatchListBool("N0CALL"));
+            Assert.False(_Shown);
+            Assert.True(WatchList.SearchWatchListBool("K6ABC"));
+            Assert.Equal("Read", WatchList.SearchWatchList("N0CALL"));
 
             File.Delete(_Folder + "ACLog/WatchList.txt");
             WatchList.OpenWatchListFile();
