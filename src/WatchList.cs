@@ -47,7 +47,7 @@ namespace ZalleDor
             }
             catch (Exception Ex)
             {
-                var _Result = MessageBox.Show(Ex.Message,
+                MessageBox.Show(Ex.Message,
                     @"Error Opening Watch List",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
